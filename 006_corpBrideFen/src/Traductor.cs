@@ -6,10 +6,10 @@ using System.Reflection;
 using System.Resources;
 using System.Windows.Forms;
 using System.Xml;
-using CorpBrideFen_DAO;
-using CorpBrideFen_Logica;
+using CorpTraductorNC_DAO;
+using CorpTraductorNC_Logica;
 
-namespace corpBrideFen
+namespace corpTraductorNC
 {
     /// <summary>
     /// Wraps one word-to-translation dictionary and passes it, with its source file and the
@@ -103,13 +103,13 @@ namespace corpBrideFen
 
         public static Traductor CrearTraductor(string idioma)
         {
-            return CrearTraductor(idioma, CorpBrideFenLogica.GetFicheroIdiomaDefecto(idioma));
+            return CrearTraductor(idioma, CorpTraductorNCLogica.GetFicheroIdiomaDefecto(idioma));
         }
 
         public static Traductor CrearTraductor(string idioma, string fichero)
         {
             // The UI culture is set before the dictionary is loaded, even when no file is given.
-            CorpBrideFenLogica.EstablecerUICulture(idioma);
+            CorpTraductorNCLogica.EstablecerUICulture(idioma);
             if (!String.IsNullOrEmpty(fichero))
             {
                 // The file name is taken as relative to the application base directory.
@@ -123,47 +123,47 @@ namespace corpBrideFen
 
         public string Traducir(string texto)
         {
-            return CorpBrideFenDAO.Traducir(texto, diccionario, ficheroDiccionario, recursos);
+            return CorpTraductorNCDAO.Traducir(texto, diccionario, ficheroDiccionario, recursos);
         }
 
         public string Traducir(string texto, params object[] args)
         {
-            return CorpBrideFenDAO.Traducir(texto, diccionario, ficheroDiccionario, recursos, args);
+            return CorpTraductorNCDAO.Traducir(texto, diccionario, ficheroDiccionario, recursos, args);
         }
 
         public void Traducir(Form formulario)
         {
-            CorpBrideFenLogica.Traducir(formulario, diccionario, ficheroDiccionario, recursos);
+            CorpTraductorNCLogica.Traducir(formulario, diccionario, ficheroDiccionario, recursos);
         }
 
         public void Traducir(Control control)
         {
-            CorpBrideFenLogica.Traducir(control, diccionario, ficheroDiccionario, recursos);
+            CorpTraductorNCLogica.Traducir(control, diccionario, ficheroDiccionario, recursos);
         }
 
         public void Traducir(ToolStrip menuStrip)
         {
-            CorpBrideFenLogica.Traducir(menuStrip, diccionario, ficheroDiccionario, recursos);
+            CorpTraductorNCLogica.Traducir(menuStrip, diccionario, ficheroDiccionario, recursos);
         }
 
         public void Traducir(ToolTip tooltip, Control control)
         {
-            CorpBrideFenLogica.Traducir(tooltip, control, diccionario, ficheroDiccionario, recursos);
+            CorpTraductorNCLogica.Traducir(tooltip, control, diccionario, ficheroDiccionario, recursos);
         }
 
         public static void EstablecerUICulture(string idioma)
         {
-            CorpBrideFenLogica.EstablecerUICulture(idioma);
+            CorpTraductorNCLogica.EstablecerUICulture(idioma);
         }
 
         public static CultureInfo CrearCultureInfoEuskera()
         {
-            return CorpBrideFenLogica.CrearCultureInfoEuskera();
+            return CorpTraductorNCLogica.CrearCultureInfoEuskera();
         }
 
         public static string GetFicheroIdiomaDefecto(string idioma)
         {
-            return CorpBrideFenLogica.GetFicheroIdiomaDefecto(idioma);
+            return CorpTraductorNCLogica.GetFicheroIdiomaDefecto(idioma);
         }
 
 
