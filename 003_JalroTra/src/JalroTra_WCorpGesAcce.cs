@@ -4,6 +4,8 @@ using TalnoVexidentifNC_Negocio;
 using TalnoVexidentifNC_Negocio.WCorpGesAcce;
 using System.ServiceModel;
 using CanalClienteGenerico;
+using EstAcceMenusApMen = TalnoVexidentifNC_Negocio.WCorpGesAcce.EstAcceMenusApMen;
+using EstAcceMenusApMen_NET = TalnoVexidentifNC_Negocio.WCorpGesAcce.EstAcceMenusApMen_NET;
 
 namespace JalroTra
 {

@@ -1,15 +1,26 @@
 using System;
+using System.Drawing;
 using System.IO;
+using corpTraductorNC;
+using JalroTra;
+using MELLARIX.Utilidades.Configuracion;
 using MelbeLor;
 
 namespace Ejemplo
 {
     /// <summary>
     /// Programa de ejemplo que hace de aplicación llamante de las bibliotecas del proyecto.
-    /// Uso: Ejemplo.exe log &lt;carpeta&gt; &lt;aplicación&gt; &lt;mensaje&gt;
+    /// Uso:
+    ///   Ejemplo.exe log &lt;carpeta&gt; &lt;aplicación&gt; &lt;mensaje&gt;
+    ///   Ejemplo.exe mensajes [C|E]
+    ///   Ejemplo.exe acceso &lt;aplicación&gt; &lt;usuario&gt; &lt;contraseña&gt; [NET] [nueva-contraseña]
     /// </summary>
     internal static class Program
     {
+        private const string Uso = "Uso: Ejemplo.exe log <carpeta> <aplicación> <mensaje>\n" +
+                                   "     Ejemplo.exe mensajes [C|E]\n" +
+                                   "     Ejemplo.exe acceso <aplicación> <usuario> <contraseña> [NET] [nueva-contraseña]";
+
         [STAThread]
         private static int Main(string[] args)
         {
@@ -18,8 +29,12 @@ namespace Ejemplo
             {
                 case "log":
                     return EscribirLog(args);
+                case "mensajes":
+                    return MostrarMensajes(args);
+                case "acceso":
+                    return Acceso.Ejecutar(args);
                 default:
-                    Console.Error.WriteLine("Uso: Ejemplo.exe log <carpeta> <aplicación> <mensaje>");
+                    Console.Error.WriteLine(Uso);
                     return 2;
             }
         }
@@ -29,7 +44,7 @@ namespace Ejemplo
         {
             if (args.Length < 4)
             {
-                Console.Error.WriteLine("Uso: Ejemplo.exe log <carpeta> <aplicación> <mensaje>");
+                Console.Error.WriteLine(Uso);
                 return 2;
             }
             DateTime ahora = DateTime.Now;
@@ -41,6 +56,23 @@ namespace Ejemplo
                 return 1;
             }
             Console.WriteLine(Path.GetFullPath(Path.Combine(args[1], args[2] + ahora.ToString("yyyyMMdd") + ".log")));
+            return 0;
+        }
+
+        /// <summary>
+        /// Muestra las tres ventanas de mensajes (aviso, error y confirmación) con la apariencia de
+        /// Apariencia.xml e imprime la respuesta de la confirmación.
+        /// </summary>
+        private static int MostrarMensajes(string[] args)
+        {
+            string idioma = args.Length > 1 ? args[1] : "C";
+            clsApariencia.GetInstance().configurar(new ConfigXml(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Apariencia.xml")));
+            Traductor traductor = Traductor.CrearTraductor(idioma);
+
+            JalroTra_VentanaMensajes.MensajeAviso(traductor.Traducir("No hay datos para listar."), Color.Empty, Color.Empty, Color.Empty, Color.Empty, idioma);
+            MensajeError.Show(6, null, traductor, Color.Empty, Color.Empty, Color.Empty, Color.Empty, idioma);
+            bool aceptado = JalroTra_VentanaMensajes.MensajeConfirmacion(traductor.Traducir("Va a eliminar el registro seleccionado."), Color.Empty, Color.Empty, Color.Empty, Color.Empty, idioma);
+            Console.WriteLine(aceptado ? "Aceptar" : "Cancelar");
             return 0;
         }
     }
