@@ -1,14 +1,21 @@
 #!/bin/bash
 # Compila la solución y ejecuta todas las pruebas en una máquina nueva: instala lo que falte
-# (Mono, Xvfb), y después ejecuta las pruebas xunit bajo Mono con un servidor X virtual.
+# (Mono, Xvfb, PostgreSQL), arranca PostgreSQL con el usuario y la base de datos de DalraVan, y
+# después ejecuta las pruebas xunit bajo Mono con un servidor X virtual.
 set -euo pipefail
 cd "$(dirname "$0")"
 
-if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null; then
+if ! command -v mono >/dev/null || ! command -v xvfb-run >/dev/null || ! command -v pg_ctlcluster >/dev/null; then
     export DEBIAN_FRONTEND=noninteractive
     apt-get update
-    apt-get install -y mono-complete xvfb
+    apt-get install -y mono-complete xvfb postgresql
 fi
+
+# PostgreSQL de Debian: usuario y base de datos dalravan (los de DalraVan y de sus pruebas).
+pg_ctlcluster 15 main status >/dev/null || pg_ctlcluster 15 main start
+sql() { runuser -u postgres -- psql -qtAc "$1"; }
+[ "$(sql "SELECT 1 FROM pg_roles WHERE rolname='dalravan'")" = 1 ] || sql "CREATE USER dalravan PASSWORD 'dalravan'"
+[ "$(sql "SELECT 1 FROM pg_database WHERE datname='dalravan'")" = 1 ] || sql "CREATE DATABASE dalravan OWNER dalravan"
 
 export MONO_IOMAP=all
 xvfb-run -a dotnet test Proyecto.sln
