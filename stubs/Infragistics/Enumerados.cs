@@ -19,3 +19,28 @@ namespace Infragistics.Win
 
     public enum ImageBackgroundStyle { Default, Centered, Stretched }
 }
+
+namespace Infragistics.Win.UltraWinGrid
+{
+    public enum AllowAddNew { Default, No }
+
+    public enum AllowColMoving { Default, NotAllowed }
+
+    public enum CellClickAction { Default, RowSelect }
+
+    public enum ColumnStyle { Default, DropDownList }
+
+    public enum EmptyRowStyle { Default, PrefixWithEmptyCell }
+
+    public enum FixedRowIndicator { Default, None }
+
+    public enum HeaderClickAction { Default, SortMulti }
+
+    public enum RowSelectorHeaderStyle { Default, SeparateElement }
+
+    public enum ScrollBounds { Default, ScrollToFill }
+
+    public enum ScrollStyle { Default, Immediate }
+
+    public enum SelectType { Default, Single }
+}
