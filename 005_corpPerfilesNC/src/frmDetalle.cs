@@ -11,11 +11,14 @@ using System.Windows.Forms;
 using GradientForms;
 
 using TalnoVexidentifNC_Negocio;
+using WCorpGesAcce = TalnoVexidentifNC_Negocio.WCorpGesAcce;
 using JalroTra;
 using corpTraductorNC;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration.WCF;
+using ValidationFault = TalnoVexidentifNC_Negocio.WCorpGesAcce.ValidationFault;
+using ValidationDetail = TalnoVexidentifNC_Negocio.WCorpGesAcce.ValidationDetail;
 using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
+using ColumnStyle = Infragistics.Win.UltraWinGrid.ColumnStyle;
 
 
 namespace corpPerfilesNC

@@ -10,10 +10,13 @@ using System.Windows.Forms;
 using JalroTra;
 using TalnoVexidentifNC_Negocio.WCorpGesAcce;
 using TalnoVexidentifNC_Negocio;
+using EstAcceMenusApMen = TalnoVexidentifNC_Negocio.WCorpGesAcce.EstAcceMenusApMen;
+using EstAcceMenusApMen_NET = TalnoVexidentifNC_Negocio.WCorpGesAcce.EstAcceMenusApMen_NET;
 using corpTraductorNC;
 using GradientForms;
 using Infragistics.Win.UltraWinGrid;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration.WCF;
+using ValidationFault = TalnoVexidentifNC_Negocio.WCorpGesAcce.ValidationFault;
+using ValidationDetail = TalnoVexidentifNC_Negocio.WCorpGesAcce.ValidationDetail;
 
 namespace corpPerfilesNC
 {

@@ -8,8 +8,8 @@ using TalnoVexidentifNC_Negocio;
 using TalnoVexidentifNC_Negocio.WCorpGesAcce;
 using JalroTra;
 using corpTraductorNC;
-using Microsoft.Practices.EnterpriseLibrary.Validation;
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration.WCF;
+using ValidationFault = TalnoVexidentifNC_Negocio.WCorpGesAcce.ValidationFault;
+using ValidationDetail = TalnoVexidentifNC_Negocio.WCorpGesAcce.ValidationDetail;
 using System.ServiceModel;
 using GradientForms;
 

@@ -7,7 +7,8 @@ using System.Windows.Forms;
 
 using Infragistics.Win.UltraWinGrid;
 
-using Microsoft.Practices.EnterpriseLibrary.Validation.Integration.WCF;
+using ValidationFault = TalnoVexidentifNC_Negocio.WCorpGesAcce.ValidationFault;
+using ValidationDetail = TalnoVexidentifNC_Negocio.WCorpGesAcce.ValidationDetail;
 
 using corpUsuariosNC.Properties;
 using corpTraductorNC;
