@@ -19,4 +19,4 @@ sql() { runuser -u postgres -- psql -qtAc "$1"; }
 [ "$(sql "SELECT 1 FROM pg_database WHERE datname='dalravan'")" = 1 ] || sql "CREATE DATABASE dalravan OWNER dalravan"
 
 export MONO_IOMAP=all
-xvfb-run -a dotnet test Proyecto.sln
+timeout 1800 xvfb-run -a dotnet test Proyecto.sln

@@ -8,11 +8,11 @@ namespace Pruebas
 {
     public class AccesosTests : IDisposable
     {
-        private readonly ServiceHost servidor = Servidores.Accesos();
+        private readonly Servidores servidor = Servidores.Accesos();
 
         public void Dispose()
         {
-            servidor.Close();
+            servidor.Dispose();
         }
 
         [Fact]

@@ -31,14 +31,12 @@ namespace Pruebas
             Traductor traductor = new Traductor(fichero, Assembly.GetExecutingAssembly());
             string mostrado = null, titulo = null;
             bool cancelarVisible = true;
-            Ventanas.AlAbrir("ubtAceptar", v =>
+            Ventanas.Abrir(() => MensajeError.Show(codigo, texto, traductor, Color.Empty, Color.Empty, Color.Empty, Color.Empty, "C"), "ubtAceptar", v =>
             {
                 mostrado = Ventanas.Control<TextBox>(v, "txtMensaje").Text;
                 titulo = Ventanas.Control<UltraButton>(v, "ubtTitulo").Text;
                 cancelarVisible = Ventanas.Control<UltraButton>(v, "ubtCancelar").Visible;
             });
-
-            MensajeError.Show(codigo, texto, traductor, Color.Empty, Color.Empty, Color.Empty, Color.Empty, "C");
 
             Assert.Equal(esperado, mostrado);
             Assert.Equal("Error", titulo);
@@ -48,13 +46,14 @@ namespace Pruebas
         [Fact]
         public void Confirmacion_SoloAceptarDaVerdadero()
         {
-            bool cancelarVisible = false;
-            Ventanas.AlAbrir("ubtAceptar", v => cancelarVisible = Ventanas.Control<UltraButton>(v, "ubtCancelar").Visible);
-            Assert.True(JalroTra_VentanaMensajes.MensajeConfirmacion("¿Seguro?", Color.Empty, Color.Empty, Color.Empty, Color.Empty, "C"));
+            bool cancelarVisible = false, respuesta = false;
+            Ventanas.Abrir(() => respuesta = JalroTra_VentanaMensajes.MensajeConfirmacion("¿Seguro?", Color.Empty, Color.Empty, Color.Empty, Color.Empty, "C"),
+                "ubtAceptar", v => cancelarVisible = Ventanas.Control<UltraButton>(v, "ubtCancelar").Visible);
+            Assert.True(respuesta);
             Assert.True(cancelarVisible);
 
-            Ventanas.AlAbrir("ubtCancelar");
-            Assert.False(JalroTra_VentanaMensajes.MensajeConfirmacion("¿Seguro?", Color.Empty, Color.Empty, Color.Empty, Color.Empty, "C"));
+            Ventanas.Abrir(() => respuesta = JalroTra_VentanaMensajes.MensajeConfirmacion("¿Seguro?", Color.Empty, Color.Empty, Color.Empty, Color.Empty, "C"), "ubtCancelar");
+            Assert.False(respuesta);
         }
 
         [Fact]
@@ -72,14 +71,12 @@ namespace Pruebas
 
             Color panel = Color.Empty, titulo = Color.Empty;
             bool cancelarVisible = true;
-            Ventanas.AlAbrir("ubtAceptar", v =>
+            Ventanas.Abrir(() => JalroTra_VentanaMensajes.MensajeAviso("Aviso", Color.Empty, Color.Empty, Color.Empty, Color.Empty, "C"), "ubtAceptar", v =>
             {
                 panel = Ventanas.Control<Panel>(v, "pnlBotones").BackColor;
                 titulo = Ventanas.Control<UltraButton>(v, "ubtTitulo").Appearance.BackColor;
                 cancelarVisible = Ventanas.Control<UltraButton>(v, "ubtCancelar").Visible;
             });
-
-            JalroTra_VentanaMensajes.MensajeAviso("Aviso", Color.Empty, Color.Empty, Color.Empty, Color.Empty, "C");
 
             Assert.Equal(Color.FromArgb(10, 20, 30), panel);
             Assert.Equal(Color.Red, titulo);

@@ -1,18 +1,45 @@
 using System;
+using System.Diagnostics;
 using System.IO;
-using System.ServiceModel;
 
 namespace Pruebas
 {
     /// <summary>
-    /// Arranca en el proceso de la prueba el sustituto del servicio de accesos, con los datos de
-    /// partida de Datos.xml, en el puerto que dan los ficheros de cliente del ejemplo.
+    /// Arranca los sustitutos de los servicios como los arranca el README, cada uno en su proceso,
+    /// en los puertos que dan los ficheros de cliente del ejemplo; el de accesos, con los datos de
+    /// partida de Datos.xml.
     /// </summary>
-    internal static class Servidores
+    internal sealed class Servidores : IDisposable
     {
-        public static ServiceHost Accesos()
+        private readonly Process proceso;
+
+        private Servidores(string programa, int puerto, string argumentos)
         {
-            return ServidorWCorpGesAcce.Servidor.Arrancar(8750, Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos.xml"));
+            string carpeta = AppDomain.CurrentDomain.BaseDirectory;
+            proceso = Process.Start(new ProcessStartInfo("mono", "\"" + Path.Combine(carpeta, programa) + "\" " + puerto + argumentos)
+            {
+                UseShellExecute = false,
+                RedirectStandardOutput = true
+            });
+            // Listo cuando escribe su primera línea ("... escuchando en ...").
+            proceso.StandardOutput.ReadLine();
+        }
+
+        public static Servidores Accesos()
+        {
+            return new Servidores("WCorpGesAcce.exe", 8750, " \"" + Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Datos.xml") + "\"");
+        }
+
+        public static Servidores Listados()
+        {
+            return new Servidores("WCorpListados.exe", 8091, "");
+        }
+
+        public void Dispose()
+        {
+            proceso.Kill();
+            proceso.WaitForExit();
+            proceso.Dispose();
         }
     }
 }

@@ -1,6 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
+using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
+using Infragistics.Win.Misc;
 using Xunit;
 
 // Las ventanas de Windows Forms se abren de una en una: sin pruebas en paralelo.
@@ -9,45 +12,84 @@ using Xunit;
 namespace Pruebas
 {
     /// <summary>
-    /// Maneja desde la prueba las ventanas modales que abre el código: cuando aparece una nueva,
-    /// la inspecciona y pulsa uno de sus botones, de modo que ninguna queda abierta.
+    /// Maneja desde la prueba las ventanas modales que abre el código: a cada ventana nueva que
+    /// aparece (con el botón del paso, si lo tiene) le toca el paso siguiente, que la inspecciona y
+    /// pulsa ese botón (o la cierra), de modo que ninguna queda abierta.
     /// </summary>
     internal static class Ventanas
     {
-        /// <summary>
-        /// Programa la respuesta a la próxima ventana modal que se abra: llama a inspeccionar con
-        /// ella y después pulsa el botón de ese nombre (o la cierra si no se da ninguno).
-        /// </summary>
-        public static void AlAbrir(string boton, Action<Form> inspeccionar = null)
+        internal sealed class Paso
         {
-            Form anterior = Application.OpenForms.Cast<Form>().LastOrDefault();
+            public string Boton;
+            public Action<Form> Inspeccionar;
+        }
+
+        /// <summary>Paso que inspecciona la ventana y pulsa el botón (null: la cierra).</summary>
+        public static Paso Pulsando(string boton, Action<Form> inspeccionar = null)
+        {
+            return new Paso { Boton = boton, Inspeccionar = inspeccionar };
+        }
+
+        /// <summary>
+        /// Llama a abrir y da a cada ventana nueva que se abra mientras tanto el paso que le toca.
+        /// Si un paso falla, cierra su ventana, deja los demás y relanza el fallo al volver.
+        /// </summary>
+        public static void Abrir(Action abrir, params Paso[] pasos)
+        {
+            HashSet<Form> vistas = new HashSet<Form>(Application.OpenForms.Cast<Form>());
+            ExceptionDispatchInfo fallo = null;
+            int siguiente = 0;
             Timer reloj = new Timer { Interval = 50 };
             reloj.Tick += (s, e) =>
             {
-                Form ventana = Application.OpenForms.Cast<Form>().LastOrDefault();
-                if (ventana == null || ventana == anterior || !ventana.Visible)
+                Paso paso = pasos[siguiente];
+                Form ventana = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Visible && !vistas.Contains(f)
+                    && (paso.Boton == null || f.Controls.Find(paso.Boton, true).Length > 0));
+                if (ventana == null)
                 {
                     return;
                 }
+                vistas.Add(ventana);
+                siguiente++;
                 reloj.Stop();
-                reloj.Dispose();
                 try
                 {
-                    inspeccionar?.Invoke(ventana);
-                }
-                finally
-                {
-                    if (boton == null)
+                    paso.Inspeccionar?.Invoke(ventana);
+                    if (paso.Boton != null)
                     {
-                        ventana.Close();
+                        Pulsar(ventana, paso.Boton);
                     }
                     else
                     {
-                        Pulsar(ventana, boton);
+                        ventana.Close();
                     }
+                    if (siguiente < pasos.Length)
+                    {
+                        reloj.Start();
+                    }
+                }
+                catch (Exception ex)
+                {
+                    fallo = ExceptionDispatchInfo.Capture(ex);
+                    ventana.Close();
                 }
             };
             reloj.Start();
+            try
+            {
+                abrir();
+            }
+            finally
+            {
+                reloj.Dispose();
+            }
+            fallo?.Throw();
+        }
+
+        /// <summary>Abre con un solo paso.</summary>
+        public static void Abrir(Action abrir, string boton, Action<Form> inspeccionar = null)
+        {
+            Abrir(abrir, Pulsando(boton, inspeccionar));
         }
 
         public static T Control<T>(Control padre, string nombre) where T : Control
@@ -57,7 +99,13 @@ namespace Pruebas
 
         public static void Pulsar(Control padre, string boton)
         {
-            ((Infragistics.Win.Misc.UltraButton)Control<Control>(padre, boton)).PerformClick();
+            Control<UltraButton>(padre, boton).PerformClick();
+        }
+
+        /// <summary>Texto de una ventana de mensajes.</summary>
+        public static string Mensaje(Form ventana)
+        {
+            return Control<TextBox>(ventana, "txtMensaje").Text;
         }
     }
 }

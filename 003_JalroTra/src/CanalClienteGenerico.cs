@@ -3,7 +3,10 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Runtime.Remoting.Messaging;
+using System.Runtime.Remoting.Proxies;
 using System.ServiceModel;
+using System.Threading;
 using System.Xml.Linq;
 
 namespace CanalClienteGenerico
@@ -40,9 +43,45 @@ namespace CanalClienteGenerico
             fabrica = new ChannelFactory<T>(enlace, new EndpointAddress((string)punto.Attribute("address")));
         }
 
+        /// <summary>
+        /// El canal se llama sin el contexto de sincronización del hilo que llama: el cliente WCF
+        /// de Mono espera la respuesta en ese contexto y, si es el de las ventanas, que está
+        /// bloqueado en la llamada, la espera a veces hasta agotar el tiempo.
+        /// </summary>
         public T CreateChannel()
         {
-            return fabrica.CreateChannel();
+            return (T)new CanalSinContexto(fabrica.CreateChannel()).GetTransparentProxy();
+        }
+
+        class CanalSinContexto : RealProxy
+        {
+            readonly T canal;
+
+            public CanalSinContexto(T canal) : base(typeof(T))
+            {
+                this.canal = canal;
+            }
+
+            public override IMessage Invoke(IMessage mensaje)
+            {
+                IMethodCallMessage llamada = (IMethodCallMessage)mensaje;
+                object[] argumentos = llamada.Args;
+                SynchronizationContext contexto = SynchronizationContext.Current;
+                SynchronizationContext.SetSynchronizationContext(null);
+                try
+                {
+                    object resultado = llamada.MethodBase.Invoke(canal, argumentos);
+                    return new ReturnMessage(resultado, argumentos, argumentos.Length, llamada.LogicalCallContext, llamada);
+                }
+                catch (TargetInvocationException ex)
+                {
+                    return new ReturnMessage(ex.InnerException, llamada);
+                }
+                finally
+                {
+                    SynchronizationContext.SetSynchronizationContext(contexto);
+                }
+            }
         }
 
         // Cada atributo va a la propiedad del mismo nombre (maxReceivedMessageSize, sendTimeout...);

@@ -417,11 +417,11 @@ namespace corpPerfilesNC
                 traductor.Traducir(grdPerfiles);
 
                 // Delete, modify and view are turned on only when there is at least one row, since
-                // they all work on the active row.
+                // they all work on the active row; delete and modify stay off for access type "C".
                 if (this.grdPerfiles.Rows.Count > 0)
                 {
-                    this.ubtBaja.Enabled = true;
-                    this.ubtModificar.Enabled = true;
+                    this.ubtBaja.Enabled = parametros.TipoAcceso != "C";
+                    this.ubtModificar.Enabled = parametros.TipoAcceso != "C";
                     this.ubtConsulta.Enabled = true;
 
                     if (indicePerfilADestacar != -1)

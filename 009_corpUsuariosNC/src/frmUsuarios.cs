@@ -435,6 +435,7 @@ namespace corpUsuariosNC
 
                 this.grdUsuarios.DataSource = this.grdUsuariosDatos;
                 this.grdUsuarios.DataBind();
+                this.grdUsuarios.DisplayLayout.Bands[0].Columns["Nombre"].Width = 380;
                 traductor.Traducir(grdUsuarios);
 
                 bool hayFilas = this.grdUsuarios.Rows.Count > 0;

@@ -1,7 +1,9 @@
 using System;
 using System.Drawing;
 using System.IO;
+using corpPerfilesNC;
 using corpTraductorNC;
+using corpUsuariosNC;
 using JalroTra;
 using MELLARIX.Utilidades.Configuracion;
 using MelbeLor;
@@ -14,12 +16,14 @@ namespace Ejemplo
     ///   Ejemplo.exe log &lt;carpeta&gt; &lt;aplicación&gt; &lt;mensaje&gt;
     ///   Ejemplo.exe mensajes [C|E]
     ///   Ejemplo.exe acceso &lt;aplicación&gt; &lt;usuario&gt; &lt;contraseña&gt; [NET] [nueva-contraseña]
+    ///   Ejemplo.exe perfiles|usuarios &lt;aplicación&gt; &lt;C|M&gt; &lt;C|E&gt; [NET]
     /// </summary>
     internal static class Program
     {
         private const string Uso = "Uso: Ejemplo.exe log <carpeta> <aplicación> <mensaje>\n" +
                                    "     Ejemplo.exe mensajes [C|E]\n" +
-                                   "     Ejemplo.exe acceso <aplicación> <usuario> <contraseña> [NET] [nueva-contraseña]";
+                                   "     Ejemplo.exe acceso <aplicación> <usuario> <contraseña> [NET] [nueva-contraseña]\n" +
+                                   "     Ejemplo.exe perfiles|usuarios <aplicación> <C|M> <C|E> [NET]";
 
         [STAThread]
         private static int Main(string[] args)
@@ -33,6 +37,9 @@ namespace Ejemplo
                     return MostrarMensajes(args);
                 case "acceso":
                     return Acceso.Ejecutar(args);
+                case "perfiles":
+                case "usuarios":
+                    return Gestionar(args);
                 default:
                     Console.Error.WriteLine(Uso);
                     return 2;
@@ -73,6 +80,31 @@ namespace Ejemplo
             MensajeError.Show(6, null, traductor, Color.Empty, Color.Empty, Color.Empty, Color.Empty, idioma);
             bool aceptado = JalroTra_VentanaMensajes.MensajeConfirmacion(traductor.Traducir("Va a eliminar el registro seleccionado."), Color.Empty, Color.Empty, Color.Empty, Color.Empty, idioma);
             Console.WriteLine(aceptado ? "Aceptar" : "Cancelar");
+            return 0;
+        }
+
+        /// <summary>
+        /// Abre la pantalla de perfiles o la de usuarios de la aplicación, con el tipo de acceso,
+        /// el idioma y las llamadas NET que dan los argumentos.
+        /// </summary>
+        private static int Gestionar(string[] args)
+        {
+            if (args.Length < 4)
+            {
+                Console.Error.WriteLine(Uso);
+                return 2;
+            }
+            bool net = args.Length > 4 && args[4] == "NET";
+            if (args[0] == "perfiles")
+            {
+                new CorpPerfiles().Gestionar(args[1], args[2], Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty,
+                    null, args[3], null, null, net);
+            }
+            else
+            {
+                new CorpUsuarios().Gestionar(args[1], args[2], Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty,
+                    null, args[3], null, null, net);
+            }
             return 0;
         }
     }

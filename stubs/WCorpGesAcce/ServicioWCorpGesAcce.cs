@@ -9,7 +9,7 @@ using TalnoVexidentifNC_Negocio.WCorpGesAcce;
 
 namespace ServidorWCorpGesAcce
 {
-    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single)]
+    [ServiceBehavior(InstanceContextMode = InstanceContextMode.Single, ConcurrencyMode = ConcurrencyMode.Single, UseSynchronizationContext = false)]
     public class ServicioWCorpGesAcce : IWCorpGesAcce
     {
         readonly AlmacenAccesos almacen;

@@ -15,6 +15,7 @@ using PdfSharp.Pdf;
 
 namespace WCorpListados
 {
+    [ServiceBehavior(UseSynchronizationContext = false)]
     public class ServidorListados : IWCorpListados
     {
         /// <summary>Puerto por defecto, el del fichero de configuración del ejemplo.</summary>
