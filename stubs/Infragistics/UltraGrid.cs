@@ -254,9 +254,15 @@ namespace Infragistics.Win.UltraWinGrid
         }
 
         // Se termina después de que la lista se cierre: quitarle antes el control la deja a medias.
+        // Bajo Mono la lista se queda con el ratón al cerrarse; sin soltarlo, el clic siguiente se pierde.
         private void lista_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            vista.BeginInvoke(new Action(() => vista.EndEdit()));
+            Control lista = (Control)sender;
+            vista.BeginInvoke(new Action(() =>
+            {
+                vista.EndEdit();
+                lista.Capture = false;
+            }));
         }
 
         // Lo editado va a la fila de datos y, si cambia, se avisa con AfterCellUpdate. De un
