@@ -1,10 +1,7 @@
 using System;
-using System.Data;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.ServiceModel;
 using System.Windows.Forms;
 using corpPerfilesNC;
 using Infragistics.Win;
@@ -12,7 +9,6 @@ using Infragistics.Win.Misc;
 using Infragistics.Win.UltraWinGrid;
 using JalroTra;
 using TalnoVexidentifNC_Negocio.WCorpGesAcce;
-using UglyToad.PdfPig;
 using Xunit;
 
 namespace Pruebas
@@ -181,9 +177,8 @@ namespace Pruebas
             {
                 Ventanas.Control<TextBox>(d, "txtDescE").Text = "Uno, dos";
                 Ventanas.Pulsar(d, "ubtAceptar");
-                ErrorProvider errores = (ErrorProvider)d.GetType().GetField("controlErrores", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(d);
-                errorC = errores.GetError(Ventanas.Control<TextBox>(d, "txtDescC"));
-                errorE = errores.GetError(Ventanas.Control<TextBox>(d, "txtDescE"));
+                errorC = Ventanas.Error(d, "txtDescC");
+                errorE = Ventanas.Error(d, "txtDescE");
             })));
 
             Assert.Equal("Descripción castellano obligatoria", errorC);

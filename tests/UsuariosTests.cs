@@ -82,8 +82,7 @@ namespace Pruebas
             {
                 Ventanas.Pulsar(f, "ubtAlta");
                 Ventanas.Pulsar(f, "ubtAceptar");
-                ErrorProvider errores = (ErrorProvider)f.GetType().GetField("controlErrores", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f);
-                error = errores.GetError(Ventanas.Control<TextBox>(f, "txtClave"));
+                error = Ventanas.Error(f, "txtClave");
 
                 Rellenar(f, "nuevo", "Irati", "Aranburu", "clave1", "Facturación");
                 Ventanas.Pulsar(f, "ubtAceptar");

@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Reflection;
 using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Infragistics.Win.Misc;
@@ -100,6 +101,13 @@ namespace Pruebas
         public static void Pulsar(Control padre, string boton)
         {
             Control<UltraButton>(padre, boton).PerformClick();
+        }
+
+        /// <summary>Error que el ErrorProvider controlErrores de la ventana muestra junto a esa caja.</summary>
+        public static string Error(Form ventana, string caja)
+        {
+            ErrorProvider errores = (ErrorProvider)ventana.GetType().GetField("controlErrores", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ventana);
+            return errores.GetError(Control<Control>(ventana, caja));
         }
 
         /// <summary>Texto de una ventana de mensajes.</summary>
