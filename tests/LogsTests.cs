@@ -48,6 +48,28 @@ namespace Pruebas
             Assert.False(string.IsNullOrEmpty(r.MensajeError));
         }
 
+        [Fact]
+        public void GrabarLog_BorraLosLogsAnterioresAlLimite()
+        {
+            // Con 3 logs se guardan los de hoy y los dos días anteriores, de cualquier aplicación.
+            Directory.CreateDirectory(carpeta);
+            string viejo = Path.Combine(carpeta, "OTRA20200101.log");
+            string reciente = Path.Combine(carpeta, "OTRA20200102.log");
+            File.WriteAllText(viejo, "viejo");
+            File.WriteAllText(reciente, "reciente");
+            foreach (var f in new[] { Tuple.Create(viejo, DateTime.Now.AddDays(-10)), Tuple.Create(reciente, DateTime.Now.AddDays(-1)) })
+            {
+                File.SetCreationTime(f.Item1, f.Item2);
+                File.SetLastWriteTime(f.Item1, f.Item2);
+            }
+
+            Assert.Null(Log.GrabarLog("APP", "D", "E", "U", "A", TipoLog.Log, "e", "t", carpeta, 3, null, OrigenFechaHora.Ninguno));
+
+            Assert.False(File.Exists(viejo));
+            Assert.True(File.Exists(reciente));
+            Assert.Contains("--Texto_Error = t ", File.ReadAllText(Path.Combine(carpeta, "APP" + DateTime.Now.ToString("yyyyMMdd") + ".log"), Encoding.Default));
+        }
+
         [Theory]
         [InlineData("E", "--Tipo_Error = E ")]
         [InlineData("L", "--Tipo_Error = L ")]
