@@ -25,7 +25,7 @@ namespace DalraVan.Logica
                                 string cadenaConexion)
         {
             StreamReader SR_EntradaFich = null;
-            string strSql = string.Empty;
+            string strSql = null;
             string nombreFicheroLog =
                 ConfigurationManager.AppSettings["NombreFicheroLog"].ToString();
 
@@ -37,14 +37,19 @@ namespace DalraVan.Logica
             {
                 SR_EntradaFich = new StreamReader(rutaFicheroSql);
                 strSql = SR_EntradaFich.ReadLine();
-                // Keeps appending lines until the trimmed statement ends in ';', so a statement
-                // may span several lines. Lines are joined with no separator, so a line break
-                // between two words merges them.
-                while (!strSql.Trim().Substring(strSql.Trim().Length - 1, 1).
-                                 Equals(";"))
+                // Keeps appending lines until the trimmed statement ends in ';' or the file ends, so
+                // a statement may span several lines. Lines are joined with a line break, and blank
+                // lines go with the statement that follows them.
+                while (strSql != null && !SR_EntradaFich.EndOfStream &&
+                       !strSql.Trim().EndsWith(";", StringComparison.Ordinal))
                 {
-                    strSql = strSql + SR_EntradaFich.ReadLine();
+                    strSql = strSql + Environment.NewLine + SR_EntradaFich.ReadLine();
                 }
+            }
+            else
+            {
+                ObjFichTexto.EscribirTexto(rutaSalidaLog, nombreFicheroLog,
+                                           "ERROR:::::No existe el fichero " + rutaFicheroSql);
             }
 
             try
@@ -53,10 +58,8 @@ namespace DalraVan.Logica
                 while (strSql!=null)
                 {
                     // Statements starting with "INSERT" in any letter case go to EjecutaInsert;
-                    // everything else goes to EjecutaSelect. Substring(0, 6) throws on a trimmed
-                    // statement shorter than six characters.
-                    if (strSql.Trim().Substring
-                        (0, 6).ToUpper(CultureInfo.InvariantCulture).Equals("INSERT"))
+                    // everything else goes to EjecutaSelect.
+                    if (strSql.Trim().StartsWith("INSERT", StringComparison.OrdinalIgnoreCase))
                     {
                         resultado = ObjInsert.EjecutaInsert(strSql);
                         // For an insert, only the exact result "-1" is logged; any other text is
@@ -90,11 +93,10 @@ namespace DalraVan.Logica
                     // Reads the next statement in the same way. A null line ends the outer loop
                     // once no more text is left.
                     strSql = SR_EntradaFich.ReadLine();
-                    while (strSql!=null && 
-                        !strSql.Trim().Substring(strSql.Trim().Length - 1, 1).
-                                Equals(";"))
+                    while (strSql!=null && !SR_EntradaFich.EndOfStream &&
+                        !strSql.Trim().EndsWith(";", StringComparison.Ordinal))
                     {
-                        strSql = strSql + SR_EntradaFich.ReadLine();
+                        strSql = strSql + Environment.NewLine + SR_EntradaFich.ReadLine();
                     }
                 }
             }

@@ -6,6 +6,7 @@ using System.Configuration;
 using System;
 using System.Globalization;
 using System.IO;
+using System.Linq;
 
 namespace DalraVan.Logica
 {
@@ -40,9 +41,12 @@ namespace DalraVan.Logica
             NombreFicheroSqlSalida = Convert.ToString(ConfigurationManager.AppSettings["NombreFicheroSql"]);
             try
             {
-                XmlTextReader textReader = new XmlTextReader(this.Fichero);
-                textReader.XmlResolver = null;
-                XmlSchema xml = XmlSchema.Read(textReader, ValidationCallback);                  
+                XmlSchema xml;
+                using (XmlTextReader textReader = new XmlTextReader(this.Fichero))
+                {
+                    textReader.XmlResolver = null;
+                    xml = XmlSchema.Read(textReader, ValidationCallback);
+                }
                 XmlSchemaSet schemaSet = new XmlSchemaSet();
                 schemaSet.Add(xml);
                 schemaSet.Compile();
@@ -50,12 +54,16 @@ namespace DalraVan.Logica
                 XmlSchemaObjectCollection topLevelItems = xml.Items;
                 int tipoGeometria = 0;
 
-                foreach (XmlSchemaObject _annotation in topLevelItems)
+                foreach (XmlSchemaObject _annotation in topLevelItems.OfType<XmlSchemaAnnotation>())
                 {
                     XmlSchemaAnnotation annotation = (XmlSchemaAnnotation)_annotation;
                     for (int i = 0; i <= annotation.Items.Count - 1; i++)
                     {
                         XmlSchemaObject _schemaObject = annotation.Items[i] as XmlSchemaObject;
+                        if (!(_schemaObject is XmlSchemaAppInfo))
+                        {
+                            continue;
+                        }
                         XmlSchemaAppInfo _xmlSchemaAppInfo = new XmlSchemaAppInfo();
                         _xmlSchemaAppInfo = (XmlSchemaAppInfo)_schemaObject;
                         XmlNode[] nodeList = _xmlSchemaAppInfo.Markup;
@@ -140,6 +148,10 @@ namespace DalraVan.Logica
                                                             for (int j = 0; j <= _anotationCapa.Items.Count - 1; j++)
                                                             {
                                                                 XmlSchemaObject _schemaObjectCapa = _anotationCapa.Items[j];
+                                                                if (!(_schemaObjectCapa is XmlSchemaAppInfo))
+                                                                {
+                                                                    continue;
+                                                                }
 
                                                                 ObjCapa.NombreEU = ObtenerValorNodo(_schemaObjectCapa, "NAME", "EU");
                                                                 ObjCapa.NombreES = ObtenerValorNodo(_schemaObjectCapa, "NAME", "ES");
@@ -157,15 +169,16 @@ namespace DalraVan.Logica
                                                             this.CrearInsertCapa(this.RutaSalidaSql, ObjCapa, numeroCapa);
                                                         }
                                                         XmlSchemaComplexType Complexelement = (XmlSchemaComplexType)_schemaElement.ElementSchemaType;
-                                                        if (Complexelement.ContentTypeParticle is XmlSchemaSequence)
+                                                        if (_schemaElement.ElementSchemaType.Annotation != null && Complexelement.ContentTypeParticle is XmlSchemaSequence)
                                                         {
                                                             XmlSchemaSequence schemaSequence = Complexelement.ContentTypeParticle as XmlSchemaSequence;
                                                             camposQuery.Clear();
+                                                            tipoGeometria = 0;
                                                             foreach (XmlSchemaElement _atributeCampos in schemaSequence.Items)
                                                             {
                                                                 try
                                                                 {
-                                                                    if (_atributeCampos.ElementSchemaType is XmlSchemaSimpleType)
+                                                                    if (_atributeCampos.ElementSchemaType is XmlSchemaSimpleType && _atributeCampos.Annotation != null)
                                                                     {
                                                                         XmlSchemaSimpleType _simpleElemet = ((XmlSchemaSimpleType)_atributeCampos.ElementSchemaType);
                                                                         ObjCampoCapa.NomCamCapa = _atributeCampos.Name;
@@ -176,6 +189,10 @@ namespace DalraVan.Logica
                                                                         for (int j = 0; j <= _Anotationattibute.Items.Count - 1; j++)
                                                                         {
                                                                             XmlSchemaObject _schemaObjectattibute = _Anotationattibute.Items[j];
+                                                                            if (!(_schemaObjectattibute is XmlSchemaAppInfo))
+                                                                            {
+                                                                                continue;
+                                                                            }
                                                                             ObjCampoCapa.NombreEU = this.ObtenerValorNodo(_schemaObjectattibute, "NAME", "EU");
                                                                             ObjCampoCapa.NombreES = this.ObtenerValorNodo(_schemaObjectattibute, "NAME", "ES");
                                                                             ObjCampoCapa.DescripcionEU = this.ObtenerValorNodo(_schemaObjectattibute, "DESCRIPCION", "EU");
@@ -200,13 +217,21 @@ namespace DalraVan.Logica
                                                                                     XmlSchemaSimpleTypeRestriction _simpleTypeRector = (XmlSchemaSimpleTypeRestriction)_simpleElemet.Content;
                                                                                     XmlSchemaObjectCollection xsoc = new XmlSchemaObjectCollection();
                                                                                     xsoc = _simpleTypeRector.Facets;
-                                                                                    foreach (XmlSchemaEnumerationFacet Facettypo in xsoc)
+                                                                                    foreach (XmlSchemaEnumerationFacet Facettypo in xsoc.OfType<XmlSchemaEnumerationFacet>())
                                                                                     {
                                                                                         ObjValorDominio.Valor = Convert.ToString(Facettypo.Value);
                                                                                         XmlSchemaAnnotation _AnotationFacettypo = Facettypo.Annotation;
+                                                                                        if (_AnotationFacettypo == null)
+                                                                                        {
+                                                                                            continue;
+                                                                                        }
                                                                                         for (int j = 0; j <= _AnotationFacettypo.Items.Count - 1; j++)
                                                                                         {
                                                                                             XmlSchemaObject _schemaObjectFacettypo = _AnotationFacettypo.Items[j];
+                                                                                            if (!(_schemaObjectFacettypo is XmlSchemaAppInfo))
+                                                                                            {
+                                                                                                continue;
+                                                                                            }
                                                                                             ObjValorDominio.NombreValorDominioEU = this.ObtenerValorNodo(_schemaObjectFacettypo, "NAME", "EU");
                                                                                             ObjValorDominio.NombreValorDominioES = this.ObtenerValorNodo(_schemaObjectFacettypo, "NAME", "ES");
                                                                                             ObjCampoCapa.DescripcionEU = this.ObtenerValorNodo(_schemaObjectFacettypo, "DESCRIPCION", "EU");
@@ -262,8 +287,9 @@ namespace DalraVan.Logica
             {
                 resultado = xsde.Message;
             }
-            catch (InvalidCastException)
+            catch (InvalidCastException ice)
             {
+                resultado = ice.Message;
             }
             return resultado;
         }
@@ -677,6 +703,7 @@ namespace DalraVan.Logica
                     {
                         case 7:
                             valuesQ = valuesQ + "?" + (ind + 3) + ",?M)";
+                            setUpdateQ = setUpdateQ + ", " + camposQuery[ind].ToString() + "=?" + (ind + 3);
                             break;
                         case 9:
                             valuesQ = valuesQ + " round(length2d(GeometryFromText(?2,?S))::numeric,2),?M)";
@@ -684,6 +711,7 @@ namespace DalraVan.Logica
                             break;
                         case 11:
                             valuesQ = valuesQ.Substring(0, valuesQ.LastIndexOf("?", StringComparison.Ordinal));
+                            setUpdateQ = setUpdateQ.Substring(0, setUpdateQ.LastIndexOf(",", StringComparison.Ordinal));
                             valuesQ += " round(area2d(GeometryFromText(?2,?S))::numeric,2), round(perimeter(GeometryFromText(?2,?S))::numeric,2) ,?M)";
                             setUpdateQ = setUpdateQ + ", superficie_localgis = round(area2d(GeometryFromText(?2,?S))::numeric,2), perimetro_localgis = round(perimeter(GeometryFromText(?2,?S))::numeric,2) ";
                             break;

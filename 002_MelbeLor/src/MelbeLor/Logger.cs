@@ -208,13 +208,14 @@ namespace MelbeLor
         /// </summary>
         public static Logger Instance
         {
-            // Every read opens the named semaphore again and overwrites the static field; the name
+            // The first read opens the named semaphore and keeps it in the static field; the name
             // makes all processes on the machine share one writer slot.
             get
             {
                 // Creamos el semáforo en modo nombrado.
-                bool semaphoreCreatedNew;
-                semaphore = new Semaphore(1, 1, @"MelbeLor.Logger_Semaphore", out semaphoreCreatedNew);
+                bool semaphoreCreatedNew = false;
+                if (semaphore == null)
+                    semaphore = new Semaphore(1, 1, @"MelbeLor.Logger_Semaphore", out semaphoreCreatedNew);
 
                 // Esperamos hasta que nos den acceso al semáforo.
                 semaphore.WaitOne();
@@ -271,8 +272,12 @@ namespace MelbeLor
         private void Dispose(bool disposing)
         {
             // Cerramos la instancia del semáforo.
+            // Sin el semáforo, la siguiente lectura de Instance lo vuelve a abrir.
             if (disposing && semaphore != null && semaphoreCreatedNew)
+            {
                 semaphore.Close();
+                semaphore = null;
+            }
         }
         public void Dispose()
         {
