@@ -12,6 +12,24 @@ namespace Pruebas
     {
         public static readonly string Fichero = Path.GetTempPath() + "~listado_temporal.pdf";
 
+        /// <summary>
+        /// Llama a imprimir con una carpeta en lugar del PDF, de modo que el listado anterior no se
+        /// puede sustituir, y la quita después.
+        /// </summary>
+        public static void SinPoderEscribir(System.Action imprimir)
+        {
+            File.Delete(Fichero);
+            Directory.CreateDirectory(Fichero);
+            try
+            {
+                imprimir();
+            }
+            finally
+            {
+                Directory.Delete(Fichero);
+            }
+        }
+
         /// <summary>Palabras de todas las páginas del PDF.</summary>
         public static string[] Palabras()
         {

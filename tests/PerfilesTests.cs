@@ -204,6 +204,29 @@ namespace Pruebas
         }
 
         [Fact]
+        public void Imprimir_SiNoSePuedeEscribirElPdfMuestraElError()
+        {
+            string error = null;
+            Listado.SinPoderEscribir(() =>
+                Gestionar("M", false, Ventanas.Pulsando("ubtCerrar", f =>
+                    Ventanas.Abrir(() => Ventanas.Pulsar(f, "ubtImprimir"), "ubtAceptar", a => error = Ventanas.Mensaje(a)))));
+
+            Assert.StartsWith("Error: ", error);
+            Assert.Contains(Listado.Fichero, error);
+        }
+
+        [Fact]
+        public void GestionarAbreviado_UsaElColorYLaImagenDeFondo()
+        {
+            Color panel;
+            bool conImagen;
+            Ventanas.Fondo(imagen => new CorpPerfiles().Gestionar("APP1", "M", Color.Khaki, null, "C", "T", imagen, null), out panel, out conImagen);
+
+            Assert.Equal(Color.Khaki, panel);
+            Assert.True(conImagen);
+        }
+
+        [Fact]
         public void Imprimir_SinFilasAvisaYNoAbreNada()
         {
             File.Delete(Listado.Fichero);

@@ -79,6 +79,23 @@ namespace Pruebas
         }
 
         [Fact]
+        public void TraducirMenu_ConSeparadorYElementosSinNombre()
+        {
+            using (MenuStrip menu = new MenuStrip())
+            {
+                ToolStripMenuItem perfiles = new ToolStripMenuItem("Perfiles");
+                ToolStripMenuItem aceptar = new ToolStripMenuItem("Aceptar");
+                perfiles.DropDownItems.AddRange(new ToolStripItem[] { new ToolStripSeparator(), aceptar });
+                menu.Items.Add(perfiles);
+
+                Crear().Traducir(menu);
+
+                Assert.Equal("Profilak", perfiles.Text);
+                Assert.Equal("Onartu", aceptar.Text);
+            }
+        }
+
+        [Fact]
         public void Idioma_DesconocidoLanzaYEuskeraFijaLaCultura()
         {
             Assert.Throws<TraductorException>(() => Traductor.EstablecerUICulture("X"));

@@ -164,6 +164,43 @@ namespace Pruebas
         }
 
         [Fact]
+        public void Imprimir_SiNoSePuedeEscribirElPdfMuestraElError()
+        {
+            string error = null;
+            Listado.SinPoderEscribir(() =>
+                Gestionar("M", false, f => Ventanas.Abrir(() => Ventanas.Pulsar(f, "ubtImprimir"), "ubtAceptar", a => error = Ventanas.Mensaje(a))));
+
+            Assert.StartsWith("Error: ", error);
+            Assert.Contains(Listado.Fichero, error);
+        }
+
+        [Fact]
+        public void Imprimir_SinServicioDeListadosMuestraElErrorYCierraElFichero()
+        {
+            string error = null;
+            Exception abierto = null;
+            Gestionar("M", false, f =>
+            {
+                Ventanas.Abrir(() => Ventanas.Pulsar(f, "ubtImprimir"), "ubtAceptar", a => error = Ventanas.Mensaje(a));
+                abierto = Record.Exception(() => new FileStream(Listado.Fichero, FileMode.Open, FileAccess.ReadWrite, FileShare.None).Dispose());
+            });
+
+            Assert.StartsWith("Error: ", error);
+            Assert.Null(abierto);
+        }
+
+        [Fact]
+        public void GestionarAbreviado_UsaElColorYLaImagenDeFondo()
+        {
+            Color panel;
+            bool conImagen;
+            Ventanas.Fondo(imagen => new CorpUsuarios().Gestionar("APP1", "M", Color.Khaki, null, "C", "T", imagen, null), out panel, out conImagen);
+
+            Assert.Equal(Color.Khaki, panel);
+            Assert.True(conImagen);
+        }
+
+        [Fact]
         public void Imprimir_EscribeElPdfConUnaLineaPorUsuario()
         {
             File.Delete(Listado.Fichero);

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Runtime.ExceptionServices;
@@ -108,6 +109,35 @@ namespace Pruebas
         {
             ErrorProvider errores = (ErrorProvider)ventana.GetType().GetField("controlErrores", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(ventana);
             return errores.GetError(Control<Control>(ventana, caja));
+        }
+
+        /// <summary>
+        /// Llama a gestionar con la ruta de una imagen de fondo recién creada, cierra la pantalla que
+        /// abre y devuelve el color de su panel pnlContenedor y si pinta esa imagen.
+        /// </summary>
+        public static void Fondo(Action<string> gestionar, out Color panel, out bool imagen)
+        {
+            string ruta = System.IO.Path.Combine(System.IO.Path.GetTempPath(), "fondo_" + Guid.NewGuid().ToString("N") + ".png");
+            using (Bitmap fondo = new Bitmap(4, 4))
+            {
+                fondo.Save(ruta, System.Drawing.Imaging.ImageFormat.Png);
+            }
+            Color color = Color.Empty;
+            bool conImagen = false;
+            try
+            {
+                Abrir(() => gestionar(ruta), "ubtCerrar", f =>
+                {
+                    color = Control<Control>(f, "pnlContenedor").BackColor;
+                    conImagen = ((GradientForms.BaseFormGradient)f).Imagen;
+                });
+            }
+            finally
+            {
+                System.IO.File.Delete(ruta);
+            }
+            panel = color;
+            imagen = conImagen;
         }
 
         /// <summary>Texto de una ventana de mensajes.</summary>

@@ -38,13 +38,15 @@ namespace JalroTra
         {
             try
             {
-                frmMensaje ventana = new frmMensaje(mensaje, "Confirmación", ModoMensaje.Confirm, colorFondo, colorLetraTitulo, color1Titulo, color2Titulo, Idioma);
-                ventana.ShowDialog();
-                if (ventana.Respuesta == "SI")
+                using (frmMensaje ventana = new frmMensaje(mensaje, "Confirmación", ModoMensaje.Confirm, colorFondo, colorLetraTitulo, color1Titulo, color2Titulo, Idioma))
                 {
-                    return true;
+                    ventana.ShowDialog();
+                    if (ventana.Respuesta == "SI")
+                    {
+                        return true;
+                    }
+                    else return false;
                 }
-                else return false;
             }
             catch (Exception ex)
             {
@@ -56,8 +58,10 @@ namespace JalroTra
         {
             try
             {
-                frmMensaje ventana = new frmMensaje(mensaje, "Aviso", ModoMensaje.Warning, colorFondo, colorLetraTitulo, color1Titulo, color2Titulo, Idioma);
-                ventana.ShowDialog();
+                using (frmMensaje ventana = new frmMensaje(mensaje, "Aviso", ModoMensaje.Warning, colorFondo, colorLetraTitulo, color1Titulo, color2Titulo, Idioma))
+                {
+                    ventana.ShowDialog();
+                }
             }
             catch (Exception ex)
             {
@@ -69,8 +73,10 @@ namespace JalroTra
         {
             try
             {
-                frmMensaje ventana = new frmMensaje(mensaje, "Error", ModoMensaje.Error, colorFondo, colorLetraTitulo, color1Titulo, color2Titulo, Idioma);
-                ventana.ShowDialog();
+                using (frmMensaje ventana = new frmMensaje(mensaje, "Error", ModoMensaje.Error, colorFondo, colorLetraTitulo, color1Titulo, color2Titulo, Idioma))
+                {
+                    ventana.ShowDialog();
+                }
             }
             catch (Exception ex)
             {

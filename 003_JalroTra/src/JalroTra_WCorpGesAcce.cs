@@ -183,7 +183,7 @@ namespace JalroTra
         /// <summary>Borra la baja lógica de un usuario</summary>
         public void BorrarUsuarioNET(string codAplicacion, int codUsuario)
         {
-            servicio.fBorrarUsuario(codAplicacion, codUsuario);
+            servicio.fBorrarUsuarioNET(codAplicacion, codUsuario);
         }
 
         /// <summary>Da de alta un nuevo usuario o actualiza la descripción del estado existente</summary>

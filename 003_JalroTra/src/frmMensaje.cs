@@ -118,7 +118,7 @@ namespace JalroTra
         private void PROT01OperacionEnProceso_Load(Object sender, System.EventArgs e)
         {
 
-            System.Windows.Forms.ToolTip Tip = new System.Windows.Forms.ToolTip();
+            System.Windows.Forms.ToolTip Tip = new System.Windows.Forms.ToolTip(this.components);
             Tip.AutoPopDelay = 1000;
             Tip.InitialDelay = 100;
             Tip.ReshowDelay = 100;
@@ -196,6 +196,7 @@ namespace JalroTra
 
         private void InitializeComponent()
         {
+            this.components = new System.ComponentModel.Container();
             Infragistics.Win.Appearance appearance1 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance2 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance3 = new Infragistics.Win.Appearance();

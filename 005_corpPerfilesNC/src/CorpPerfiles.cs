@@ -52,9 +52,9 @@ namespace corpPerfilesNC
                 string rutaImgFondo,
                 string logoListado)
         {
-            // The color, servidor and rutaImgFondo arguments are ignored: every colour is
-            // Color.Empty, no background image is passed, and ejecutarNET is false.
-            Gestionar(codAplicacion, tipoAcceso, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, Color.Empty, titulo, idioma, null, logoListado, false);         
+            // The color is the panel background and servidor is ignored; the other colours are
+            // Color.Empty and ejecutarNET is false.
+            Gestionar(codAplicacion, tipoAcceso, Color.Empty, Color.Empty, color, Color.Empty, Color.Empty, Color.Empty, titulo, idioma, rutaImgFondo, logoListado, false);         
         }
 
     }

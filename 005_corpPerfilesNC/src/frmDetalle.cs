@@ -117,7 +117,7 @@ namespace corpPerfilesNC
             // changed even though the Aceptar button is hidden.
             grdPermisos.DisplayLayout.Override.AllowUpdate = (soloLectura ? Infragistics.Win.DefaultableBoolean.False : Infragistics.Win.DefaultableBoolean.True);
 
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = new ToolTip(this.components);
             ToolTip1.AutoPopDelay = 1000;
             ToolTip1.InitialDelay = 100;
             ToolTip1.ReshowDelay = 100;
@@ -793,7 +793,7 @@ namespace corpPerfilesNC
         //El formulario de se carga.
         private void frmDetalle_Load(object sender, EventArgs e)
         {
-            ToolTip ToolTip1 = new ToolTip();
+            ToolTip ToolTip1 = new ToolTip(this.components);
             ToolTip1.AutoPopDelay = 1000;
             ToolTip1.InitialDelay = 100;
             ToolTip1.ReshowDelay = 100;
@@ -805,8 +805,8 @@ namespace corpPerfilesNC
         #endregion
 
         /// <summary>
-        /// Only the designer container is disposed here. The tooltips created in the constructor
-        /// and in Load are not added to it.
+        /// Only the designer container is disposed here; the tooltips created in the constructor
+        /// and in Load are added to it.
         /// </summary>
         protected override void Dispose(bool disposing)
         {

@@ -127,13 +127,10 @@ namespace corpPerfilesNC
 			}
 			#endregion
 
-			// The file name is fixed, so each report overwrites the previous one. The delete
-			// throws if another process still has the last PDF open.
+			// The file name is fixed, so each report overwrites the previous one. If another process
+			// still has the last PDF open, the delete or the new file fails and the error is shown
+			// below.
 			fichero = Path.GetTempPath() + @"~listado_temporal.pdf";
-			if (File.Exists(fichero))
-			{
-				File.Delete(fichero);
-			}
 
 			// The culture is set before the XML is built, so the date and translated texts in the
 			// header follow parametros.Idioma.
@@ -141,12 +138,16 @@ namespace corpPerfilesNC
 			JalroTra_WCorpListados _oLogicaListado = new JalroTra_WCorpListados();
 
 			string xml = fstrCrearXmlListado();
-			// The stream is created before the try block, so an error opening it is not caught by
-			// the handlers below.
-			FileStream _objFile = new FileStream(fichero, FileMode.Create);
-			BinaryWriter _objBWriter = new BinaryWriter(_objFile);
+			FileStream _objFile = null;
+			BinaryWriter _objBWriter = null;
 			try
 			{
+				if (File.Exists(fichero))
+				{
+					File.Delete(fichero);
+				}
+				_objFile = new FileStream(fichero, FileMode.Create);
+				_objBWriter = new BinaryWriter(_objFile);
 				byte[] datos = _oLogicaListado.ProcesarLote(@"<?xml version=""1.0""?>" + xml);
 				_objBWriter.Write(datos);
 				// These are closed early so the viewer started next can open the file. Closing
@@ -175,8 +176,11 @@ namespace corpPerfilesNC
 			}
 			finally
 			{
-				_objBWriter.Close();
-				_objFile.Close();
+				if (_objBWriter != null)
+				{
+					_objBWriter.Close();
+					_objFile.Close();
+				}
 			}
 
 			// The form closes itself once the PDF is launched or an error is shown. Its only
@@ -285,7 +289,7 @@ namespace corpPerfilesNC
 					AjustarI(strLinea, "", width);
 					AjustarI(strLinea, text, level);
 					strLinea.Append(' ');
-					AjustarI(strLinea, row["Acceso"].ToString(), 12);
+					AjustarI(strLinea, traductor.Traducir(row["Acceso"].ToString()), 12);
 
 					objPdf.CrearNodoEscribirLinea(TextoJustificado.Izquierda, 25, Fila, strLinea.ToString());
 				}
@@ -310,7 +314,8 @@ namespace corpPerfilesNC
 				string strNivel05 = "";
 
 				// These results are discarded. The calls only register the three access texts with
-				// the translator, while the table itself stores the untranslated Spanish words.
+				// the translator, while the table itself stores the untranslated Spanish words;
+				// ListadoGrid translates them as it writes each line.
 				traductor.Traducir("Consulta");
 				traductor.Traducir("Modificación");
 				traductor.Traducir("Sin acceso");

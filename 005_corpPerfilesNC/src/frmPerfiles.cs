@@ -138,7 +138,7 @@ namespace corpPerfilesNC
             // translated word for profiles, e.g. "APP1 (Perfiles)".
             this.Text = string.IsNullOrEmpty(parametros.Titulo) ? (parametros.CodAplicacion + " (" + traductor.Traducir("Perfiles") + ")") : parametros.Titulo;
 
-            ToolTip t = new ToolTip();
+            ToolTip t = new ToolTip(this.components);
             t.AutoPopDelay = 1000;
             t.InitialDelay = 100;
             t.ReshowDelay = 100;
@@ -206,6 +206,7 @@ namespace corpPerfilesNC
                     this.Cursor = Cursors.Default;
                 }
             }
+            frmPerfiles.Dispose();
         }
 
         /// <summary>
@@ -322,6 +323,7 @@ namespace corpPerfilesNC
                 // sort and rows.
                 frmListados frmImprimirPerfiles = new frmListados(traductor.Traducir("Perfiles"), grdPerfiles, parametros, this.traductor);
                 frmImprimirPerfiles.ShowDialog();
+                frmImprimirPerfiles.Dispose();
             }
             finally
             {
@@ -506,6 +508,7 @@ namespace corpPerfilesNC
                     this.Cursor = Cursors.Default;
                 }
             }
+            frmPerfiles.Dispose();
         }
         #endregion
 

@@ -326,13 +326,12 @@ namespace CorpTraductorNC_Logica
 					// Separators, combo boxes and subclasses of ToolStripMenuItem are skipped.
 					if(object.ReferenceEquals(itemDrop.GetType(), itm.GetType()))
 					{
-						// Each matching item is found again by Name among the sibling items. If
-						// two siblings share a Name, including an empty one, each of them is
-						// translated once for every sibling that matches. That translates the same
-						// entry more than once.
+						// Each matching item is found again among the sibling items, by reference
+						// and not by Name, so siblings that share a Name (an empty one, or a
+						// separator's) are each translated once.
 						for (int i = 0; i < item.DropDownItems.Count; i++)
 						{
-							if (item.DropDownItems[i].Name == itemDrop.Name)
+							if (item.DropDownItems[i] == itemDrop)
 							{
 								ToolStripMenuItem item1 = (ToolStripMenuItem)item.DropDownItems[i];
 								Traducir(item1, diccionario, ficheroDiccionario, recursos);

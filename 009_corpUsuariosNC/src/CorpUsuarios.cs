@@ -71,10 +71,12 @@ namespace corpUsuariosNC
                                                                              logoListado,
                                                                              ejecutarNET);
 
-            frmUsuarios frm = new frmUsuarios(parametros);
-
-            // The screen is modal: the call returns only when the user management form is closed.
-            frm.ShowDialog();
+            // The screen is modal: the call returns only when the user management form is closed,
+            // and the using block then disposes it.
+            using (frmUsuarios frm = new frmUsuarios(parametros))
+            {
+                frm.ShowDialog();
+            }
         }
 
         /// <summary>
@@ -102,8 +104,8 @@ namespace corpUsuariosNC
                               string rutaImgFondo,
                               string logoListado)
         {
-            this.Gestionar(codAplicacion, tipoAcceso, Color.Empty, Color.Empty, Color.Empty,
-                           Color.Empty, Color.Empty, Color.Empty, titulo, idioma, null,
+            this.Gestionar(codAplicacion, tipoAcceso, Color.Empty, Color.Empty, color,
+                           Color.Empty, Color.Empty, Color.Empty, titulo, idioma, rutaImgFondo,
                            logoListado, false);
         }
     }

@@ -90,13 +90,9 @@ namespace corpUsuariosNC
             }
 
             // The file name is fixed, so every listing overwrites the same temporary file; the old
-            // one is deleted first so that a failed run does not reopen a stale report.
+            // one is deleted before the service call so that a failed run does not reopen a stale
+            // report. If the last PDF is still open elsewhere, the error is shown below.
             fichero = Path.GetTempPath() + "~listado_temporal.pdf";
-
-            if (File.Exists(fichero))
-            {
-                File.Delete(fichero);
-            }
 
             Traductor.EstablecerUICulture(parametros.Idioma);
 
@@ -113,11 +109,19 @@ namespace corpUsuariosNC
 
             string strXml = fstrCrearXmlListado();
 
-            FileStream fs = new FileStream(fichero, FileMode.Create);
-            BinaryWriter w = new BinaryWriter(fs);
+            FileStream fs = null;
+            BinaryWriter w = null;
 
             try
             {
+                if (File.Exists(fichero))
+                {
+                    File.Delete(fichero);
+                }
+
+                fs = new FileStream(fichero, FileMode.Create);
+                w = new BinaryWriter(fs);
+
                 // The XML declaration is prepended here because the document from clsPdf is read
                 // through InnerXml, which holds no declaration of its own.
                 byte[] l = svcNewPiiListados.ProcesarLote("<?xml version=\"1.0\"?>" + strXml);
@@ -125,7 +129,7 @@ namespace corpUsuariosNC
                 w.Write(l);
                 // The writer and stream have to be closed before Process.Start, otherwise the
                 // viewer may open a file that is incomplete or still locked. If the service call
-                // throws, the catch blocks below leave them open.
+                // throws, finally closes them.
                 w.Close();
                 fs.Close();
 
@@ -164,6 +168,14 @@ namespace corpUsuariosNC
                                                                     ubtCabecera.Appearance.BackColor,
                                                                     ubtCabecera.Appearance.BackColor2,
                                                                     parametros.Idioma);
+            }
+            finally
+            {
+                if (w != null)
+                {
+                    w.Close();
+                    fs.Close();
+                }
             }
 
             // The form only exists to build and open the report, so it closes itself after Load
@@ -251,14 +263,14 @@ namespace corpUsuariosNC
                     // Cell widths 21 + 1 + 76 + 1 + 30 add up to 129 characters, which is more
                     // than max (121); AjustarC does not cut text longer than its width, so the
                     // full line is passed on.
-                    AjustarI(strValor, (string)grid.DisplayLayout.Rows[intCont].Cells[0].Value, 21);
+                    AjustarI(strValor, Convert.ToString(grid.DisplayLayout.Rows[intCont].Cells[0].Value), 21);
                     strValor.Append(' ');
 
-                    AjustarI(strValor, (string)grid.DisplayLayout.Rows[intCont].Cells[1].Value, 76);
+                    AjustarI(strValor, Convert.ToString(grid.DisplayLayout.Rows[intCont].Cells[1].Value), 76);
 
                     strValor.Append(' ');
 
-                    AjustarI(strValor, (string)grid.DisplayLayout.Rows[intCont].Cells[2].Value, 30);
+                    AjustarI(strValor, Convert.ToString(grid.DisplayLayout.Rows[intCont].Cells[2].Value), 30);
 
                     objPdf.CrearNodoEscribirLinea(TextoJustificado.Izquierda,
                                                   30,

@@ -114,7 +114,7 @@ namespace corpUsuariosNC
             RellenarGrid(-1);
             this.Text = string.IsNullOrEmpty(parametros.Titulo) ? (parametros.CodAplicacion + " (" + traductor.Traducir("Usuarios") + ")") : parametros.Titulo;
 
-            ToolTip t = new ToolTip();
+            ToolTip t = new ToolTip(this.components);
             t.AutoPopDelay = 1000;
             t.InitialDelay = 100;
             t.ReshowDelay = 100;
@@ -327,6 +327,7 @@ namespace corpUsuariosNC
 
                 frmListados frmImprimirUsuarios = new frmListados(traductor.Traducir("Usuarios"), grdUsuarios, txtFiltro.Text, this, parametros, this.traductor);
                 frmImprimirUsuarios.ShowDialog();
+                frmImprimirUsuarios.Dispose();
             }
             finally
             {
