@@ -115,7 +115,7 @@ namespace JalroTra
         /// Load runs after the constructor. When the configuration flag is "S", the colours set
         /// here override the ones passed to the constructor.
         /// </summary>
-        private void PROT01OperacionEnProceso_Load(Object sender, System.EventArgs e)
+        private void frmMensaje_Load(Object sender, System.EventArgs e)
         {
 
             System.Windows.Forms.ToolTip Tip = new System.Windows.Forms.ToolTip(this.components);
@@ -129,34 +129,34 @@ namespace JalroTra
             Tip.SetToolTip(this.ubtAceptar, traductor.Traducir("Aceptar"));
             Tip.SetToolTip(this.ubtCancelar, traductor.Traducir("Cancelar"));
 
-            clsApariencia obj = clsApariencia.GetInstance();
-            string aplicarDatosConfig = obj.AplicarValoresConfiguracion;
+            clsApariencia apariencia = clsApariencia.GetInstance();
+            string aplicarDatosConfig = apariencia.AplicarValoresConfiguracion;
 
             // Only the exact value "S" applies the configured appearance. Any other value,
             // including lowercase "s", is ignored.
             if (aplicarDatosConfig == "S")
             {
-                string anguloDegradado = obj.ColoresAnguloDegradado;
+                string anguloDegradado = apariencia.ColoresAnguloDegradado;
                 // Throws if the configured angle is not a number.
                 Single angulo = Single.Parse(anguloDegradado);
 
                 System.Drawing.Color color;
                 // An unrecognised colour name throws no exception. It yields a colour whose
                 // components are all zero.
-                color = System.Drawing.Color.FromName(obj.ColoresBarraTituloBackColor);
+                color = System.Drawing.Color.FromName(apariencia.ColoresBarraTituloBackColor);
                 ubtTitulo.Appearance.BackColor = color;
 
-                color = System.Drawing.Color.FromName(obj.ColoresBarraTituloBackColor2);
+                color = System.Drawing.Color.FromName(apariencia.ColoresBarraTituloBackColor2);
                 ubtTitulo.Appearance.BackColor2 = color;
 
-                color = System.Drawing.Color.FromName(obj.ColoresBarraTituloForeColor);
+                color = System.Drawing.Color.FromName(apariencia.ColoresBarraTituloForeColor);
                 ubtTitulo.Appearance.ForeColor = color;
 
-                color = System.Drawing.Color.FromName(obj.ColoresPantallaDegradado1);
+                color = System.Drawing.Color.FromName(apariencia.ColoresPantallaDegradado1);
 
-                color = System.Drawing.Color.FromName(obj.ColoresPantallaDegradado2);
+                color = System.Drawing.Color.FromName(apariencia.ColoresPantallaDegradado2);
 
-                string valoresPantallaBackColor = obj.ColoresPantallaBackColor;
+                string valoresPantallaBackColor = apariencia.ColoresPantallaBackColor;
                 // Expects "R;G;B", for example "191;203;213". Fewer than three parts throws
                 // IndexOutOfRangeException, and a component outside 0–255 makes FromArgb throw.
                 // The result is applied to pnlBotones only.
@@ -347,7 +347,7 @@ namespace JalroTra
             this.Name = "frmMensaje";
             this.ShowInTaskbar = false;
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
-            this.Load += new System.EventHandler(this.PROT01OperacionEnProceso_Load);
+            this.Load += new System.EventHandler(this.frmMensaje_Load);
             this.pnlBotones.ResumeLayout(false);
             this.ResumeLayout(false);
             this.PerformLayout();
