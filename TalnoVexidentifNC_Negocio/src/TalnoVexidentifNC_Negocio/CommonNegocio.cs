@@ -379,7 +379,7 @@ namespace TalnoVexIdentifNC.Negocio
                 throw new ArgumentNullException("texto");
             // Only the zero value of NivelAccesoMenu is refused. Any other value is accepted,
             // including one the enum does not define.
-            if (nivelAcceso == 0)
+            if (nivelAcceso == NivelAccesoMenu.Ninguno)
                 throw new ArgumentOutOfRangeException("nivelAcceso");
             Texto = texto;
             NivelAcceso = nivelAcceso;
