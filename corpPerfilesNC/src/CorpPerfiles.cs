@@ -23,7 +23,7 @@ namespace corpPerfilesNC
                 throw new System.ArgumentException("Tipo de acceso debe ser 'C' o 'M'", "tipoAcceso");
 
             if (idioma != "C" && idioma != "E")
-                throw new System.ArgumentException(string.Format("Idioma debe ser '{0}' o '{1}'", "C", "E"), "idioma");
+                throw new System.ArgumentException(string.Format("Idioma debe ser '{0}' o '{1}'", Constantes.IdiomaCastellano, Constantes.IdiomaEuskera), "idioma");
 
             ParametrosPerfilUsuario parPerfiles = new ParametrosPerfilUsuario(codAplicacion, tipoAcceso, color1, color2, colorPanel, color1Titulo, color2Titulo, 
                 colorLetraTitulo, titulo, idioma, rutaImgFondo, logoListado, ejecutarNET);

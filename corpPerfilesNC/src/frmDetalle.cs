@@ -502,18 +502,17 @@ namespace corpPerfilesNC
 
                 //Si es modificar cargamos los datos del perfil
                 //INICIO CON PERFIL
-                int perfil = codPerfil;
                 if (codPerfil != -1)
                 {
 
                     //Lista de los menus a los que tiene acceso la aplicación y el perfil.
                     if (parametros.EjecutarNET)
                     {
-                        menuPerf_NET = corpPerfilLog.MenuPerfilNET(parametros.CodAplicacion, perfil); //codigoAplicacion,codigoPerfil
+                        menuPerf_NET = corpPerfilLog.MenuPerfilNET(parametros.CodAplicacion, codPerfil); //codigoAplicacion,codigoPerfil
                     }
                     else
                     {
-                        menuPerf = corpPerfilLog.MenuPerfil(parametros.CodAplicacion, perfil); //codigoAplicacion,codigoPerfil
+                        menuPerf = corpPerfilLog.MenuPerfil(parametros.CodAplicacion, codPerfil); //codigoAplicacion,codigoPerfil
                     }
                 }
 

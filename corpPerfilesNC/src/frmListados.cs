@@ -236,47 +236,47 @@ namespace corpPerfilesNC
 					SumaLinea();
 					StringBuilder strLinea = new StringBuilder();
 
-					int width;
-					int level;
+					int sangria;
+					int anchoTexto;
 					string text;
-					// The deepest filled level decides the indent. width is the blank padding, and
-					// width plus level is always 85, so the access column starts at the same
+					// The deepest filled level decides the indent. sangria is the blank padding, and
+					// sangria plus anchoTexto is always 85, so the access column starts at the same
 					// position for every depth. For example, Nivel03 gives 24 spaces plus 61
 					// characters of text.
 					if (row["Nivel05"].ToString().Trim().Length > 0)
 					{
-						width = 46;
-						level = 39;
+						sangria = 46;
+						anchoTexto = 39;
 						text = row["Nivel05"].ToString().Trim();
 					}
 					else if (row["Nivel04"].ToString().Trim().Length > 0)
 					{
-						width = 35;
-						level = 50;
+						sangria = 35;
+						anchoTexto = 50;
 						text = row["Nivel04"].ToString().Trim();
 					}
 					else if (row["Nivel03"].ToString().Trim().Length > 0)
 					{
-						width = 24;
-						level = 61;
+						sangria = 24;
+						anchoTexto = 61;
 						text = row["Nivel03"].ToString().Trim();
 					}
 					else if (row["Nivel02"].ToString().Trim().Length > 0)
 					{
-						width = 12;
-						level = 73;
+						sangria = 12;
+						anchoTexto = 73;
 						text = row["Nivel02"].ToString().Trim();
 					}
 					else if (row["Nivel01"].ToString().Trim().Length > 0)
 					{
-						width = 0;
-						level = 85;
+						sangria = 0;
+						anchoTexto = 85;
 						text = row["Nivel01"].ToString().Trim();
 					}
 					else
 					{
-						width = 0;
-						level = 0;
+						sangria = 0;
+						anchoTexto = 0;
 						text = "";
 					}
 
@@ -286,8 +286,8 @@ namespace corpPerfilesNC
 					strLinea.Append(' ');
 					AjustarI(strLinea, row["Euskera"].ToString(), 27);
 					strLinea.Append(' ');
-					AjustarI(strLinea, "", width);
-					AjustarI(strLinea, text, level);
+					AjustarI(strLinea, "", sangria);
+					AjustarI(strLinea, text, anchoTexto);
 					strLinea.Append(' ');
 					AjustarI(strLinea, traductor.Traducir(row["Acceso"].ToString()), 12);
 
@@ -681,14 +681,14 @@ namespace corpPerfilesNC
 			texto = texto.Trim();
 			// The extra space goes on the right. For example, a 7-character text in width 10 gets
 			// 1 space before it and 2 after. Text longer than widht is returned uncut.
-			int safer = widht - texto.Length;
-			if (safer > 0)
+			int lenDif = widht - texto.Length;
+			if (lenDif > 0)
 			{
-				texto = new string(' ', safer / 2) + texto;
-				safer = widht - texto.Length;
-				if (safer > 0)
+				texto = new string(' ', lenDif / 2) + texto;
+				lenDif = widht - texto.Length;
+				if (lenDif > 0)
 				{
-					texto += new string(' ', safer);
+					texto += new string(' ', lenDif);
 				}
 			}
 			return texto;

@@ -180,18 +180,18 @@ namespace corpPerfilesNC
             // The dialog is built inside try so the wait cursor is always restored before
             // ShowDialog. Nothing is caught here, so a constructor failure propagates out of the
             // click handler.
-            frmDetalle frmPerfiles;
+            frmDetalle frmDetallePerfil;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                frmPerfiles = new frmDetalle(this.parametros, -1, "", "", this.traductor, false);
+                frmDetallePerfil = new frmDetalle(this.parametros, -1, "", "", this.traductor, false);
             }
             finally
             {
                 this.Cursor = Cursors.Default;
             }
-            frmPerfiles.ShowDialog();
-            if (frmPerfiles.Modificado)
+            frmDetallePerfil.ShowDialog();
+            if (frmDetallePerfil.Modificado)
             {
                 this.ubtMensajes.Text = traductor.Traducir("Proceso Finalizado");
                 this.ubtMensajes.Visible = true;
@@ -199,14 +199,14 @@ namespace corpPerfilesNC
                 try
                 {
                     this.Cursor = Cursors.WaitCursor;
-                    RellenarGrid(frmPerfiles.Codigo);
+                    RellenarGrid(frmDetallePerfil.Codigo);
                 }
                 finally
                 {
                     this.Cursor = Cursors.Default;
                 }
             }
-            frmPerfiles.Dispose();
+            frmDetallePerfil.Dispose();
         }
 
         /// <summary>
@@ -480,35 +480,35 @@ namespace corpPerfilesNC
                 return;
             }
 
-            frmDetalle frmPerfiles;
+            frmDetalle frmDetallePerfil;
             try
             {
                 this.Cursor = Cursors.WaitCursor;
-                frmPerfiles = new frmDetalle(this.parametros, (int)lineaSeleccionada.Cells["Codigo"].Value, (string)lineaSeleccionada.Cells["Castellano"].Value, (string)lineaSeleccionada.Cells["Euskera"].Value, this.traductor, soloLectura);
+                frmDetallePerfil = new frmDetalle(this.parametros, (int)lineaSeleccionada.Cells["Codigo"].Value, (string)lineaSeleccionada.Cells["Castellano"].Value, (string)lineaSeleccionada.Cells["Euskera"].Value, this.traductor, soloLectura);
             }
             finally
             {
                 this.Cursor = Cursors.Default;
             }
 
-            frmPerfiles.ShowDialog();
+            frmDetallePerfil.ShowDialog();
             // The grid is reloaded only when the detail form reports a change, and the reload
-            // reselects frmPerfiles.Codigo so the edited profile stays highlighted.
-            if (frmPerfiles.Modificado)
+            // reselects frmDetallePerfil.Codigo so the edited profile stays highlighted.
+            if (frmDetallePerfil.Modificado)
             {
                 try
                 {
                     this.ubtMensajes.Text = traductor.Traducir("Proceso Finalizado");
                     this.ubtMensajes.Visible = true;
                     this.Cursor = Cursors.WaitCursor;
-                    RellenarGrid(frmPerfiles.Codigo);
+                    RellenarGrid(frmDetallePerfil.Codigo);
                 }
                 finally
                 {
                     this.Cursor = Cursors.Default;
                 }
             }
-            frmPerfiles.Dispose();
+            frmDetallePerfil.Dispose();
         }
         #endregion
 
