@@ -49,13 +49,9 @@ namespace DalraVan.Logica
         /// </summary>
         public bool ProbandoConexion()
         {
-            bool Ok = false;
-            
             ConectaBbdd Db = new ConectaBbdd(ObtenerCadenaConexion());
 
-            Ok = Db.PruebaConexion();
-            
-            return Ok;
+            return Db.PruebaConexion();
         }
     }    
 }

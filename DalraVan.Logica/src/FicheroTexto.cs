@@ -22,15 +22,14 @@ namespace DalraVan.Logica
                 // are kept and a missing file is created.
                 SW_SalidaFich = new StreamWriter(rutaFichero +
                                                  "\\" + nombreFichero,true );
-                string frase = texto;
                 string[] parrafos;
-                parrafos = frase.Split('\n');
+                parrafos = texto.Split('\n');
                 // Split always returns at least one element, so the else branch never runs.
                 if (parrafos.Length > 0)
                 {
                     for (int i = 0; i <= parrafos.Length-1; i++)
                     {
-                        SW_SalidaFich.WriteLine(parrafos[i].ToString());
+                        SW_SalidaFich.WriteLine(parrafos[i]);
                     }
                 }
                 else

@@ -35,7 +35,7 @@ namespace DalraVan.Logica
 
         public string ObtenerDatosEntrada()
         {
-            int inde = 0;
+            int categoriasDominioInsertadas = 0;
             string resultado = string.Empty;
             ArrayList camposQuery = new ArrayList();
             NombreFicheroSqlSalida = Convert.ToString(ConfigurationManager.AppSettings["NombreFicheroSql"]);
@@ -54,12 +54,11 @@ namespace DalraVan.Logica
                 XmlSchemaObjectCollection topLevelItems = xml.Items;
                 int tipoGeometria = 0;
 
-                foreach (XmlSchemaObject _annotation in topLevelItems.OfType<XmlSchemaAnnotation>())
+                foreach (XmlSchemaAnnotation annotation in topLevelItems.OfType<XmlSchemaAnnotation>())
                 {
-                    XmlSchemaAnnotation annotation = (XmlSchemaAnnotation)_annotation;
                     for (int i = 0; i <= annotation.Items.Count - 1; i++)
                     {
-                        XmlSchemaObject _schemaObject = annotation.Items[i] as XmlSchemaObject;
+                        XmlSchemaObject _schemaObject = annotation.Items[i];
                         if (!(_schemaObject is XmlSchemaAppInfo))
                         {
                             continue;
@@ -67,12 +66,12 @@ namespace DalraVan.Logica
                         XmlSchemaAppInfo _xmlSchemaAppInfo = new XmlSchemaAppInfo();
                         _xmlSchemaAppInfo = (XmlSchemaAppInfo)_schemaObject;
                         XmlNode[] nodeList = _xmlSchemaAppInfo.Markup;
-                        foreach (XmlNode microInternacional in nodeList)
+                        foreach (XmlNode nodoFamilia in nodeList)
                         {
-                            ObjFamilia.NombreFamilia = microInternacional.Name;
+                            ObjFamilia.NombreFamilia = nodoFamilia.Name;
                             if (!ObjFamilia.NombreFamilia.ToUpper(CultureInfo.InvariantCulture).Equals("IDIOMA"))
                             {
-                                XmlNodeList children = microInternacional.ChildNodes;
+                                XmlNodeList children = nodoFamilia.ChildNodes;
                                 for (int j = 0; j <= children.Count - 1; j++)
                                 {
                                     foreach (XmlNode hijosFamilia in children)
@@ -204,10 +203,10 @@ namespace DalraVan.Logica
                                                                             if (!_atributeCampos.ElementSchemaType.Name.Equals(null))
                                                                             {
                                                                                 ObjDominio.NombreDominio = ObjCampoCapa.NombreES;
-                                                                                if (inde == 0)
+                                                                                if (categoriasDominioInsertadas == 0)
                                                                                 {
                                                                                     this.CrearInsertDomainCategory(this.RutaSalidaSql);
-                                                                                    inde = inde + 1;
+                                                                                    categoriasDominioInsertadas = categoriasDominioInsertadas + 1;
                                                                                 }
 
                                                                                 this.CrearInsertDomain(this.RutaSalidaSql, ObjCampoCapa, ObjDominio, ObjCapa.NombreCapa);

@@ -185,10 +185,10 @@ namespace DalraVan.Logica
         private bool IsNumber(string inputvalue)
         {
             // Matches an optional minus sign followed by digits, for example "255" or "-3".
-            Regex objNotNumberPattern =
+            Regex objNumberPattern =
                 new Regex("^-?[0-9]+(\\?[0-9]+)?$");
 
-            return objNotNumberPattern.IsMatch(inputvalue);
+            return objNumberPattern.IsMatch(inputvalue);
 
         }
 

@@ -124,9 +124,9 @@ namespace corpUsuariosNC
 
                 // The XML declaration is prepended here because the document from clsPdf is read
                 // through InnerXml, which holds no declaration of its own.
-                byte[] l = svcNewPiiListados.ProcesarLote("<?xml version=\"1.0\"?>" + strXml);
+                byte[] datos = svcNewPiiListados.ProcesarLote("<?xml version=\"1.0\"?>" + strXml);
 
-                w.Write(l);
+                w.Write(datos);
                 // The writer and stream have to be closed before Process.Start, otherwise the
                 // viewer may open a file that is incomplete or still locked. If the service call
                 // throws, finally closes them.
@@ -284,7 +284,7 @@ namespace corpUsuariosNC
         private void PaginaNueva()
         {
             objPdf.CrearNodoAgregarPaginaA_PDF();
-            objPdf.CrearNodoPintarCuadro(10, 580, (820), (490), 1);
+            objPdf.CrearNodoPintarCuadro(10, 580, 820, 490, 1);
             objPdf.CrearNodoPosicionarImagen(parametros.LogoListado, 20, 80, 0.25F);
             objPdf.CrearNodoSetPDFFont("Courier-Bold", 18, "Black");
 
